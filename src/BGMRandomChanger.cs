@@ -11,8 +11,7 @@ public class BGMRandomChanger : MonoBehaviour
 		if (BGMManager.Instance != null)
 		{
 			this.m_storedMusic = BGMManager.Instance.m_Music;
-			int param_value = UnityEngine.Random.Range(0, this.m_Music.Length);
-			BGMManager.Instance.SetBGM(this.m_Music[param_value]);
+			BGMManager.Instance.SetBGM(this.m_Music[UnityEngine.Random.Range(0, this.m_Music.Length)]);
 		}
 	}
 
